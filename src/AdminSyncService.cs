@@ -12,11 +12,12 @@ using System.Management;
 using System.Security.Cryptography;
 using System.IO;
 using System.Timers;
+using System.Configuration;
 
 internal partial class AdminSyncService
 {
-    private string adminServiceUrl = "http://203.0.113.10/NameService_TESTNEWARCH/AdminExternalService.svc";
-    private string syncServiceUrl = "http://203.0.113.10/NameService/ServerPusatSyncService.svc";
+    private string adminServiceUrl = ConfigurationManager.AppSettings["adminServiceUrl"] ?? "http://203.0.113.10/NameService_TESTNEWARCH/AdminExternalService.svc";
+    private string syncServiceUrl = ConfigurationManager.AppSettings["syncServiceUrl"] ?? "http://203.0.113.10/NameService/ServerPusatSyncService.svc";
     public string StoredValueOne = "<stored-value-one>";
     public string StoredValueTwo = "<stored-value-two>";
     public AdminSyncService()
@@ -518,7 +519,7 @@ internal partial class AdminSyncService
 
         public static string GetFormattedLocalTime()
         {
-            TimeZoneInfo vZone = TimeZoneInfo.FindSystemTimeZoneById("<time-zone-id>");
+            TimeZoneInfo vZone = TimeZoneInfo.FindSystemTimeZoneById(ConfigurationManager.AppSettings["TimeZoneId"] ?? "<time-zone-id>");
             DateTime vDate = TimeZoneInfo.ConvertTime(DateTime.Now, vZone);
             string vYear = vDate.Year.ToString();
             string vMonth = vDate.Month.ToString();
@@ -526,13 +527,13 @@ internal partial class AdminSyncService
             string vHour = vDate.Hour.ToString();
             string vMinute = vDate.Minute.ToString();
             string vSecond = vDate.Second.ToString();
-            return string.Format("<time-format>", vYear, vMonth, vDay, vHour, vMinute, vSecond);
+            return string.Format(ConfigurationManager.AppSettings["TimeFormat"] ?? "<time-format>", vYear, vMonth, vDay, vHour, vMinute, vSecond);
         }
     }
 
     public static class AesCipher
     {
-        public static string SharedKey = "<shared-aes-key-base64>";
+        public static string SharedKey = ConfigurationManager.AppSettings["SharedKey"] ?? "<shared-aes-key-base64>";
 
         public static string EncryptBase64(string pMessage, string pSecurityKey)
         {

@@ -30,12 +30,12 @@ namespace ExamBrowserAdmin.GarnoRio {
             return base.Channel.GetDataBrowserAdminExternalAsync(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
         }
         
-        public CBTExternalResponse GetDataBrowserAdminErik(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
-            return base.Channel.GetDataBrowserAdminErik(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
+        public CBTExternalResponse GetDataBrowserAdminSolvono(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
+            return base.Channel.GetDataBrowserAdminSolvono(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
         }
         
-        public System.Threading.Tasks.Task<CBTExternalResponse> GetDataBrowserAdminErikAsync(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
-            return base.Channel.GetDataBrowserAdminErikAsync(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
+        public System.Threading.Tasks.Task<CBTExternalResponse> GetDataBrowserAdminSolvonoAsync(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
+            return base.Channel.GetDataBrowserAdminSolvonoAsync(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
         }
         
         public CBTExternalResponse ToolBrowserAdmin(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
@@ -46,12 +46,12 @@ namespace ExamBrowserAdmin.GarnoRio {
             return base.Channel.ToolBrowserAdminAsync(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
         }
         
-        public bool HostBeatErik(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
-            return base.Channel.HostBeatErik(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
+        public bool HostBeatSolvono(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
+            return base.Channel.HostBeatSolvono(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
         }
         
-        public System.Threading.Tasks.Task<bool> HostBeatErikAsync(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
-            return base.Channel.HostBeatErikAsync(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
+        public System.Threading.Tasks.Task<bool> HostBeatSolvonoAsync(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
+            return base.Channel.HostBeatSolvonoAsync(puspendikData1, puspendikData2, puspendikData3, puspendikData4, puspendikData5, puspendikData6, puspendikData7);
         }
         
         public bool HostBeat(string puspendikData1, string puspendikData2, string puspendikData3, string puspendikData4, string puspendikData5, string puspendikData6, string puspendikData7) {
