@@ -65,9 +65,11 @@ internal partial class AdminSyncService
                                                     pParams.Info.Part5,
                                                     pParams.Info.Part6,
                                                     pParams.Info.Part7);
+            client.Close();
         }
         catch (Exception e)
         {
+            client.Abort();
             vResult.Succeeded = false;
             vResult.HasError = true;
             vResult.ErrorMessage = e.Message;
@@ -100,9 +102,11 @@ internal partial class AdminSyncService
                                                               pParams.Info.Part5,
                                                               pParams.Info.Part6,
                                                               pParams.Info.Part7);
+            client.Close();
         }
         catch (Exception e)
         {
+            client.Abort();
             vResult.HasError = true;
             vResult.ErrorMessage = e.Message;
         }
@@ -123,9 +127,11 @@ internal partial class AdminSyncService
                                                        pParams.Info.Part5,
                                                        pParams.Info.Part6,
                                                        pParams.Info.Part7);
+            client.Close();
         }
         catch (Exception e)
         {
+            client.Abort();
             vResult.HasError = true;
             vResult.ErrorMessage = e.Message;
         }
@@ -179,9 +185,11 @@ internal partial class AdminSyncService
         try
         {
             vResult.Response = client.ValidateTime();
+            client.Close();
         }
         catch (Exception e)
         {
+            client.Abort();
             vResult.HasError = true;
             vResult.ErrorMessage = e.Message;
         }
@@ -202,9 +210,11 @@ internal partial class AdminSyncService
                                                        pParams.Info.Part5,
                                                        pParams.Info.Part6,
                                                        pParams.Info.Part7);
+            client.Close();
         }
         catch (Exception e)
         {
+            client.Abort();
             vResult.HasError = true;
             vResult.ErrorMessage = e.Message;
         }

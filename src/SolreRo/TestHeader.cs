@@ -143,7 +143,7 @@ namespace ExamBrowserAdmin.SolreRo {
             set {
                 if ((object.ReferenceEquals(this._TesCdField, value) != true)) {
                     this._TesCdField = value;
-                    this.RaisePropertyChanged("_TesCd");
+                    this.RaisePropertyChanged("TestCode");
                 }
             }
         }
