@@ -113,8 +113,6 @@ namespace ExamBrowserAdmin.SolreRo
 
         private string Subtes_Encryptedk__BackingFieldField;
 
-        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedEventField;
-
         /// <summary>
         /// Some Extra Data Associated With Serialization/Deserialization. Used To Attach Data To The Serialized Object If There Is No Existing Member Variable.
         /// </summary>
@@ -1104,58 +1102,11 @@ namespace ExamBrowserAdmin.SolreRo
             }
         }
 
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                global::System.ComponentModel.PropertyChangedEventHandler propertyChanged1 =
-                    this.propertyChangedEventField;
-
-                global::System.ComponentModel.PropertyChangedEventHandler newPropertyChanged;
-
-                do
-                {
-                    newPropertyChanged = propertyChanged1;
-
-                    var combined = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(
-                                  newPropertyChanged,
-                                  value);
-
-                    propertyChanged1 = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventField,
-                                                                                            combined,
-                                                                                            newPropertyChanged);
-
-
-                } while (propertyChanged1 != newPropertyChanged);
-            }
-            remove
-            {
-                global::System.ComponentModel.PropertyChangedEventHandler propertyChanged1 =
-                    this.propertyChangedEventField;
-
-                global::System.ComponentModel.PropertyChangedEventHandler newPropertyChanged;
-
-                do
-                {
-                    newPropertyChanged = propertyChanged1;
-
-                    var removed = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(
-                                    newPropertyChanged,
-                                    value);
-
-                    propertyChanged1 = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventField,
-                                                                                            removed,
-                                                                                            newPropertyChanged);
-
-
-
-                } while (propertyChanged1 != newPropertyChanged);
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedEventField;
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
