@@ -237,8 +237,7 @@ internal partial class AdminSyncService
                 byte[] toEncryptArray = Encoding.UTF8.GetBytes(plainText);
 
                 PasswordDeriveBytes saltKey = new PasswordDeriveBytes(passPhrase, null);
-                byte[] valueByte = saltKey.GetBytes(KeySize / 8);
-                keyArray = valueByte;
+                keyArray = saltKey.GetBytes(KeySize / 8);
 
                 RijndaelManaged rDel = new RijndaelManaged();
                 rDel.Mode = CipherMode.CBC;
@@ -292,8 +291,7 @@ internal partial class AdminSyncService
                 }
 
                 PasswordDeriveBytes saltKey = new PasswordDeriveBytes(passPhrase, null);
-                byte[] valueByte = saltKey.GetBytes(KeySize / 8);
-                keyArray = valueByte;
+                keyArray = saltKey.GetBytes(KeySize / 8);
 
                 RijndaelManaged rDel = new RijndaelManaged();
                 rDel.Mode = CipherMode.CBC;
@@ -324,12 +322,10 @@ internal partial class AdminSyncService
 
             MD5CryptoServiceProvider vHashService = new MD5CryptoServiceProvider();
             byte[] vEncryptBytes = vHashService.ComputeHash(Encoding.UTF8.GetBytes(pMessage));
-            byte vEncrypt;
 
             for (int x = 0; x < vEncryptBytes.Length; ++x)
             {
-                vEncrypt = vEncryptBytes[x];
-                vBuilder.Append(vEncrypt.ToString("x2").ToLower());
+                vBuilder.Append(vEncryptBytes[x].ToString("x2").ToLower());
             }
 
             return vBuilder.ToString();
