@@ -254,17 +254,17 @@ internal partial class AdminSyncService
                 ms.Close();
                 cs.Close();
 
-                string base64String;
+                string encodedString;
                 if (useBase32 == true)
                 {
-                    base64String = BaseEncoder.EncodeBase32(resArray);
+                    encodedString = BaseEncoder.EncodeBase32(resArray);
                 }
                 else
                 {
-                    base64String = Convert.ToBase64String(resArray);
+                    encodedString = Convert.ToBase64String(resArray);
                 }
 
-                return base64String;
+                return encodedString;
             }
             catch (Exception ex)
             {
